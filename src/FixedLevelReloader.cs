@@ -10,9 +10,8 @@ public class FixedLevelReloader : UnityEngine.MonoBehaviour
 
     public virtual void Update()
     {
-        bool b = true;
         // Polled every frame; the load repeats each frame while the flag stays true.
-        if (WiiAlbenix.Reload == b)
+        if (WiiAlbenix.Reload)
         {
             UnityEngine.Application.LoadLevel("Noomuseum-Cyber-Singul-Menines");
             UnityEngine.Debug.Log("recharge Noomuseum-Cyber-Singul-Menines");

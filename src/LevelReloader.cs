@@ -17,8 +17,7 @@ public class LevelReloader : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void Update()
     {
-        bool b = true;
-        if (WiiAlbenix.Reload == b)
+        if (WiiAlbenix.Reload)
         {
             UnityEngine.Application.LoadLevel(LevelToLoad);
             GetComponent<AudioSource>().Play();
